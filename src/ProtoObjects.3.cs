@@ -97,10 +97,10 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         var val1 = obj.RemoteID;
         // RemoteID is written even when it is 0. The tag byte is 0x08, followed by a 1 to 5 byte
         // varint; for example, 300 becomes 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
         var val2 = obj.SkillID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val2, writer);
         var val3 = obj.Infos;
         // A null Infos omits field 3 entirely. A reader merging into an existing object then keeps
@@ -224,7 +224,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_SYN_STATE_MOVE)) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TSM_SYN_STATE_MOVE), obj.GetType());
         var val1 = obj.RemoteID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
         var val2 = obj.PosX;
         // The tag byte here is (2 << 3) | 5 = 0x15, with 5 being the Fixed32 wire type.
@@ -353,7 +353,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_SYN_STATE_RESET)) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TSM_SYN_STATE_RESET), obj.GetType());
         var val1 = obj.RemoteID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
         var val2 = obj.PosX;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
@@ -478,7 +478,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_SYN_STATE_STOP)) TypeModel.ThrowUnexpectedSubtype(typeof(PROTO_ARENA_LOGIC.TSM_SYN_STATE_STOP), obj.GetType());
         var val1 = obj.RemoteID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(val1, writer);
         var val2 = obj.PosX;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
@@ -527,7 +527,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_CMD_TYPE.CMD_TYPE value, global::ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::PROTO_CMD_TYPE.CMD_TYPE.CSM_ARENA: ProtoBuf.ProtoWriter.WriteInt32((int)global::PROTO_CMD_TYPE.CMD_TYPE.CSM_ARENA, writer); break;
@@ -558,7 +558,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_LOGIN.CLT_CMD value, global::ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::PROTO_LOGIN.CLT_CMD.CS_LOGIN_REQ: ProtoBuf.ProtoWriter.WriteInt32((int)global::PROTO_LOGIN.CLT_CMD.CS_LOGIN_REQ, writer); break;
@@ -588,7 +588,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_LOGIN.SVR_CMD value, global::ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::PROTO_LOGIN.SVR_CMD.SC_LOGIN_RET: ProtoBuf.ProtoWriter.WriteInt32((int)global::PROTO_LOGIN.SVR_CMD.SC_LOGIN_RET, writer); break;
@@ -702,7 +702,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         var val1 = obj.result;
         // result is always written. false becomes 0x08 0x00 and true becomes 0x08 0x01, so the
         // field is present even when it is false.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(val1, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -193,7 +193,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
 					extractionGroup = S::EExtractionGroup.Silver_R;
 					break;
 				case 2:
-					extractionGroup = S::EExtractionGroup.Silver_R;
+					extractionGroup = S::EExtractionGroup.troupe;
 					break;
 				case 3:
 					extractionGroup = S::EExtractionGroup.Gold_UR;

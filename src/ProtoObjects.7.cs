@@ -1,4 +1,3 @@
-using Proto;
 using System;
 using System.Collections.Generic;
 
@@ -9,7 +8,7 @@ using System.Collections.Generic;
 /// fields in ascending field-number order and then any retained unknown fields. Each Read accepts
 /// fields in any order and keeps unknown ones, so messages round-trip.
 /// </summary>
-public sealed class ProtoObjects : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
 {
     private static void Write(PROTO_SHOP.TSM_EXTRACTION_FREE obj, ProtoBuf.ProtoWriter dest)
     {
@@ -118,7 +117,7 @@ public sealed class ProtoObjects : ProtoBuf.Meta.TypeModel
         var tmp61 = obj.ExtractionGroup;
         // Scalars are written unconditionally, including zero. A zero value still costs two bytes
         // here: header 0x10 and value 0x00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // Varint size grows with magnitude: 0–127 take one byte, 300 takes two (0xAC 0x02), and
         // the uint32 maximum takes five.
         ProtoBuf.ProtoWriter.WriteUInt32(tmp61, dest);
@@ -235,7 +234,7 @@ public sealed class ProtoObjects : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_BUY_RESULT), obj.GetType());
 
         var tmp39 = obj.ShopType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers for EShopType are fixed here as 1, 2 and 3, independent of the enum's
         // declared values. Reordering or renumbering the enum members must not change these
         // literals. Any value outside the three listed members throws instead of writing an
@@ -331,11 +330,11 @@ public sealed class ProtoObjects : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_CHALLENGE_CRYPTIC_OPEN), obj.GetType());
 
         var tmp100 = obj.Open;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Booleans go out as a varint 0 or 1, always present even when false.
         ProtoBuf.ProtoWriter.WriteBoolean(tmp100, dest);
         var tmp101 = obj.Value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp101, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -387,11 +386,11 @@ public sealed class ProtoObjects : ProtoBuf.Meta.TypeModel
             }
         }
         var tmp113 = obj.ResetTime;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // The 64-bit value is a varint of up to ten bytes. A value below 128 still takes only one.
         ProtoBuf.ProtoWriter.WriteUInt64(tmp113, dest);
         var tmp114 = obj.ShopType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // ECrypticType uses wire numbers 0, 1 and 2, unlike EShopType, which starts at 1. The two
         // mappings are not interchangeable.
         switch (tmp114)
@@ -481,11 +480,11 @@ public sealed class ProtoObjects : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC_ITEMCOUNT_CHG), obj.GetType());
 
         var tmp125 = obj.ProtoID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Both counts are written even when zero, so a reader always sees both fields present.
         ProtoBuf.ProtoWriter.WriteUInt32(tmp125, dest);
         var tmp126 = obj.ItemCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp126, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -525,16 +524,16 @@ public sealed class ProtoObjects : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET), obj.GetType());
 
         var tmp129 = obj.Price;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp129, dest);
         var tmp130 = obj.UsedCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp130, dest);
         var tmp131 = obj.SurplusCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(tmp131, dest);
         var tmp132 = obj.ShopType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // Uses the same 0/1/2 mapping as the cryptic shop message. Keep the two in step if the
         // enum changes.
         switch (tmp132)

@@ -143,7 +143,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
         uint field = obj.SkillID;
         // SkillID is always written, including 0. As a varint, 300 encodes as two bytes, so the
         // field takes 3 bytes with its header.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(field, dest);
         global::PROTO_ARENA_LOGIC.SKILL_INFO field2 = obj.Infos;
         // A null Infos omits field 2 entirely. A reader then keeps whatever Infos its target
@@ -701,7 +701,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
         if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_DIE))
             ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_DIE), ((object)obj).GetType());
         uint field = obj.RemoteID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(field, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -756,7 +756,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
         if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER))
             ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER), ((object)obj).GetType());
         uint field = obj.RemoteID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(field, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

@@ -8,21 +8,10 @@ public sealed partial class ProtoObjects : TypeModel
 
     #pragma warning disable 1591, 0612, 3021
     /// <summary>
-    /// Each message type maps to a distinct key from 0 to 8. The capacity of 9 matches the entry
-    /// count, and the enum types are not listed here.
+    /// Maps each type of the model to its key. The static constructor fills it, with the message,
+    /// enum and command types as keys 0 to 74.
     /// </summary>
-    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes = new System.Collections.Generic.Dictionary<System.Type, int>(9)
-    {
-            {typeof(global::PROTO_ARENA_LOGIC.SKILL_INFO), 0},
-            {typeof(global::PROTO_ARENA_LOGIC.Version), 1},
-            {typeof(global::PROTO_ARENA_LOGIC.VehicleData), 2},
-            {typeof(global::PROTO_ARENA_LOGIC.LPacket), 3},
-            {typeof(global::PROTO_ARENA_LOGIC.TCM_PLAYER_ENTER_ARENA), 4},
-            {typeof(global::PROTO_ARENA_LOGIC.TCM_MOVE_OPERATION), 5},
-            {typeof(global::PROTO_ARENA_LOGIC.TCM_SHIFT_OPERATION), 6},
-            {typeof(global::PROTO_ARENA_LOGIC.TCM_PINGPONG), 7},
-            {typeof(global::PROTO_ARENA_LOGIC.TCM_FIRE_OK), 8}
-    };
+    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
 
     /// <summary>
     /// Writes the command as field 1 with a varint number. A value outside the listed members, such
