@@ -20,7 +20,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                     // The instance is created lazily in each case, so a caller-supplied obj is
                     // merged into rather than replaced. Every branch that touches obj needs this
                     // guard first.
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SHIFT_OPERATION();
                         // The new instance is registered with the reader right after construction,
@@ -35,7 +35,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SHIFT_OPERATION();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -50,7 +50,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
 
         // Reached when the message had no fields at all. The result is an instance holding
         // whatever its parameterless constructor sets, never null.
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TCM_SHIFT_OPERATION();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -65,8 +65,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws here rather than being written
         // without its extra members.
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE), obj.GetType());
         float field = obj.FireAngle;
         // A Fixed32 float always takes 4 bytes after a 1-byte header and is written even when
         // zero, so this message is always 10 bytes plus any extension data.
@@ -92,7 +92,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -103,7 +103,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -114,7 +114,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -125,7 +125,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_FIRE_ROTATE();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -138,8 +138,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL), obj.GetType());
         uint field = obj.SkillID;
         // SkillID is always written, including 0. As a varint, 300 encodes as two bytes, so the
         // field takes 3 bytes with its header.
@@ -172,7 +172,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -183,7 +183,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -204,7 +204,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -215,7 +215,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_SKILL();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -228,8 +228,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE), obj.GetType());
         float field = obj.PosX;
         // Each field is a 1-byte header plus 4 bytes, and none is skipped when zero, so the known
         // part is always 7 × 5 = 35 bytes.
@@ -268,7 +268,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -279,7 +279,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -290,7 +290,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 3:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -301,7 +301,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 4:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -312,7 +312,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 5:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -323,7 +323,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 6:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -334,7 +334,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 7:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -345,7 +345,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -356,7 +356,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_MOVE();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -369,8 +369,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET), obj.GetType());
         float field = obj.PosX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
         global::ProtoBuf.ProtoWriter.WriteSingle(field, dest);
@@ -407,7 +407,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -418,7 +418,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -429,7 +429,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 3:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -440,7 +440,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 4:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -451,7 +451,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 5:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -462,7 +462,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 6:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -473,7 +473,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 7:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -484,7 +484,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -495,7 +495,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_RESET();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -507,8 +507,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP), obj.GetType());
         float field = obj.PosX;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
         global::ProtoBuf.ProtoWriter.WriteSingle(field, dest);
@@ -544,7 +544,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -555,7 +555,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -566,7 +566,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 3:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -577,7 +577,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 4:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -588,7 +588,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 5:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -599,7 +599,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 6:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -610,7 +610,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 case 7:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -621,7 +621,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -632,7 +632,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TCM_SYN_STATE_STOP();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -644,8 +644,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE), obj.GetType());
         float field = obj.Angle;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
         global::ProtoBuf.ProtoWriter.WriteSingle(field, dest);
@@ -663,7 +663,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -674,7 +674,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -685,7 +685,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TEVENT_ID_SYN_STATE_ANGLE();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -698,8 +698,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_ARENA_LOGIC.TSM_DIE obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_DIE))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_DIE), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_DIE))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_DIE), obj.GetType());
         uint field = obj.RemoteID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(field, dest);
@@ -718,7 +718,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TSM_DIE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -729,7 +729,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TSM_DIE();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -740,7 +740,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TSM_DIE();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -753,8 +753,8 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER))
-            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER))
+            ThrowUnexpectedSubtype(typeof(global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER), obj.GetType());
         uint field = obj.RemoteID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(field, dest);
@@ -772,7 +772,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -783,7 +783,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if(obj is not object)
+                    if(obj is null)
                     {
                         obj = new global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -794,7 +794,7 @@ public sealed partial class ProtoObjects : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        if(obj is not object)
+        if(obj is null)
         {
             obj = new global::PROTO_ARENA_LOGIC.TSM_DISCONNECTED_PLAYER();
             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
