@@ -23,44 +23,40 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET tsm_shop_cryptic_reset1; object obj = (object)(tsm_shop_cryptic_reset1 = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET());
+                        instance = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET();
                         // NoteObject registers the new object with the reader before any of its
                         // fields are read. Keep it directly after construction so reference
                         // tracking sees the object that is returned.
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_cryptic_reset1;
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.Price = reader.ReadUInt32();
                     break;
 
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET tsm_shop_cryptic_reset1; object obj = (object)(tsm_shop_cryptic_reset1 = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_cryptic_reset1;
+                        instance = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.UsedCount = reader.ReadUInt32();
                     break;
 
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET tsm_shop_cryptic_reset1; object obj = (object)(tsm_shop_cryptic_reset1 = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_cryptic_reset1;
+                        instance = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.SurplusCount = reader.ReadUInt32();
                     break;
 
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET tsm_shop_cryptic_reset1; object obj = (object)(tsm_shop_cryptic_reset1 = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_cryptic_reset1;
+                        instance = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     // The wire number is mapped explicitly: 0 is Surplus, 1 is Bookcase, 2 is
                     // Kadala. Any other number goes to ThrowEnumException instead of being cast. A
@@ -90,23 +86,21 @@ public sealed partial class ProtoObjects : TypeModel
                 // Unknown field numbers are kept as extension data instead of being dropped.
                 // AppendExtensionData in a writer can then emit them again.
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET tsm_shop_cryptic_reset1; object obj = (object)(tsm_shop_cryptic_reset1 = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_cryptic_reset1;
+                        instance = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
         // Reached only when the payload had no fields, so an empty message deserializes to a
         // default-constructed object.
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET tsm_shop_cryptic_reset1; object obj = (object)(tsm_shop_cryptic_reset1 = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET());
-            ProtoReader.NoteObject(obj, reader);
-            instance = tsm_shop_cryptic_reset1;
+            instance = new PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -135,7 +129,7 @@ public sealed partial class ProtoObjects : TypeModel
         ProtoWriter.WriteUInt64(resetTime, writer);
         // Extension data goes after the known fields, so fields captured as unknown on read are
         // re-emitted.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -152,48 +146,43 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG itemcount_chg1; object obj = (object)(itemcount_chg1 = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = itemcount_chg1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.GiftId = reader.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG itemcount_chg1; object obj = (object)(itemcount_chg1 = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = itemcount_chg1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.BoughtCount = reader.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG itemcount_chg1; object obj = (object)(itemcount_chg1 = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = itemcount_chg1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.ResetTime = reader.ReadUInt64();
                     continue;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG itemcount_chg1; object obj = (object)(itemcount_chg1 = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = itemcount_chg1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG itemcount_chg1; object obj = (object)(itemcount_chg1 = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG());
-            ProtoReader.NoteObject(obj, reader);
-            instance = itemcount_chg1;
+            instance = new PROTO_SHOP.TSM_SHOP_GIFT_ITEMCOUNT_CHG();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -218,12 +207,12 @@ public sealed partial class ProtoObjects : TypeModel
                 // StartSubItem and EndSubItem bracket the nested write so the item's length prefix
                 // can be produced. Each StartSubItem must be matched by an EndSubItem with the
                 // same token.
-                SubItemToken token = ProtoWriter.StartSubItem((object)tgiftBagItem, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(tgiftBagItem, writer);
                 Write(tgiftBagItem, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -240,11 +229,10 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GIFTBAG tsm_shop_giftbag1; object obj = (object)(tsm_shop_giftbag1 = new PROTO_SHOP.TSM_SHOP_GIFTBAG());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_giftbag1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GIFTBAG();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     System.Collections.Generic.List<PROTO_SHOP.TGiftBagItem> items = instance.Items;
                     if (items == null)
@@ -268,21 +256,19 @@ public sealed partial class ProtoObjects : TypeModel
                     while (reader.TryReadFieldHeader(field));
                     continue;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GIFTBAG tsm_shop_giftbag1; object obj = (object)(tsm_shop_giftbag1 = new PROTO_SHOP.TSM_SHOP_GIFTBAG());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_giftbag1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GIFTBAG();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_SHOP.TSM_SHOP_GIFTBAG tsm_shop_giftbag1; object obj = (object)(tsm_shop_giftbag1 = new PROTO_SHOP.TSM_SHOP_GIFTBAG());
-            ProtoReader.NoteObject(obj, reader);
-            instance = tsm_shop_giftbag1;
+            instance = new PROTO_SHOP.TSM_SHOP_GIFTBAG();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -301,12 +287,12 @@ public sealed partial class ProtoObjects : TypeModel
             foreach (PROTO_SHOP.TGoldBuyResult tgoldBuyResult in result)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)tgoldBuyResult, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(tgoldBuyResult, writer);
                 Write(tgoldBuyResult, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -323,11 +309,10 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT goldbuy_result1; object obj = (object)(goldbuy_result1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_result1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     System.Collections.Generic.List<PROTO_SHOP.TGoldBuyResult> result = instance.Result;
                     if (result == null)
@@ -347,21 +332,19 @@ public sealed partial class ProtoObjects : TypeModel
                     while (reader.TryReadFieldHeader(field));
                     continue;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT goldbuy_result1; object obj = (object)(goldbuy_result1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_result1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT goldbuy_result1; object obj = (object)(goldbuy_result1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT());
-            ProtoReader.NoteObject(obj, reader);
-            instance = goldbuy_result1;
+            instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_RESULT();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -397,7 +380,7 @@ public sealed partial class ProtoObjects : TypeModel
         uint repeatCount = instance.RepeatCount;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(repeatCount, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -414,84 +397,75 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.Price = reader.ReadUInt32();
                     continue;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.GiveBase = reader.ReadUInt32();
                     continue;
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.MultiplyingBegin = reader.ReadUInt32();
                     continue;
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.MultiplyingEnd = reader.ReadUInt32();
                     continue;
                 case 5:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.BuyedCount = reader.ReadUInt32();
                     continue;
                 case 6:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.MaxCount = reader.ReadUInt32();
                     continue;
                 case 7:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.RepeatCount = reader.ReadUInt32();
                     continue;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = goldbuy_set1;
+                        instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_SHOP.TSM_SHOP_GOLDBUY_SET goldbuy_set1; object obj = (object)(goldbuy_set1 = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET());
-            ProtoReader.NoteObject(obj, reader);
-            instance = goldbuy_set1;
+            instance = new PROTO_SHOP.TSM_SHOP_GOLDBUY_SET();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -510,12 +484,12 @@ public sealed partial class ProtoObjects : TypeModel
             foreach (PROTO_SHOP.TNormalItem tnormalItem in items)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)tnormalItem, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(tnormalItem, writer);
                 Write(tnormalItem, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -530,11 +504,10 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_NORMAL tsm_shop_normal1; object obj = (object)(tsm_shop_normal1 = new PROTO_SHOP.TSM_SHOP_NORMAL());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_normal1;
+                        instance = new PROTO_SHOP.TSM_SHOP_NORMAL();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     System.Collections.Generic.List<PROTO_SHOP.TNormalItem> items = instance.Items;
                     if (items == null)
@@ -554,21 +527,19 @@ public sealed partial class ProtoObjects : TypeModel
                     while (reader.TryReadFieldHeader(field));
                     continue;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_SHOP.TSM_SHOP_NORMAL tsm_shop_normal1; object obj = (object)(tsm_shop_normal1 = new PROTO_SHOP.TSM_SHOP_NORMAL());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsm_shop_normal1;
+                        instance = new PROTO_SHOP.TSM_SHOP_NORMAL();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_SHOP.TSM_SHOP_NORMAL tsm_shop_normal1; object obj = (object)(tsm_shop_normal1 = new PROTO_SHOP.TSM_SHOP_NORMAL());
-            ProtoReader.NoteObject(obj, reader);
-            instance = tsm_shop_normal1;
+            instance = new PROTO_SHOP.TSM_SHOP_NORMAL();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -592,7 +563,7 @@ public sealed partial class ProtoObjects : TypeModel
                 break;
 
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)instance);
+                ProtoWriter.ThrowEnumException(writer, instance);
                 break;
         }
     }
@@ -645,7 +616,7 @@ public sealed partial class ProtoObjects : TypeModel
                 break;
 
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)instance);
+                ProtoWriter.ThrowEnumException(writer, instance);
                 break;
         }
     }
@@ -696,7 +667,7 @@ public sealed partial class ProtoObjects : TypeModel
                 break;
 
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)instance);
+                ProtoWriter.ThrowEnumException(writer, instance);
                 break;
         }
     }
@@ -740,7 +711,7 @@ public sealed partial class ProtoObjects : TypeModel
         uint data2 = instance.data2;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(data2, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -754,41 +725,37 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_TEST.TCM_1 tcM_10; object obj = (object)(tcM_10 = new PROTO_TEST.TCM_1());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tcM_10;
+                        instance = new PROTO_TEST.TCM_1();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.data1 = reader.ReadUInt32();
                     break;
 
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_TEST.TCM_1 tcM_10; object obj = (object)(tcM_10 = new PROTO_TEST.TCM_1());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tcM_10;
+                        instance = new PROTO_TEST.TCM_1();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     instance.data2 = reader.ReadUInt32();
                     break;
 
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_TEST.TCM_1 tcM_10; object obj = (object)(tcM_10 = new PROTO_TEST.TCM_1());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tcM_10;
+                        instance = new PROTO_TEST.TCM_1();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_TEST.TCM_1 tcM_10; object obj = (object)(tcM_10 = new PROTO_TEST.TCM_1());
-            ProtoReader.NoteObject(obj, reader);
-            instance = tcM_10;
+            instance = new PROTO_TEST.TCM_1();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -818,7 +785,7 @@ public sealed partial class ProtoObjects : TypeModel
                 break;
 
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)param1);
+                ProtoWriter.ThrowEnumException(writer, param1);
                 break;
         }
         string param2 = instance.param2;
@@ -829,7 +796,7 @@ public sealed partial class ProtoObjects : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(param2, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -846,11 +813,10 @@ public sealed partial class ProtoObjects : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_TEST.TSM_1 tsM_11; object obj = (object)(tsM_11 = new PROTO_TEST.TSM_1());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsM_11;
+                        instance = new PROTO_TEST.TSM_1();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     int value = reader.ReadInt32();
                     switch (value)
@@ -874,11 +840,10 @@ public sealed partial class ProtoObjects : TypeModel
                     instance.param1 = param1;
                     break;
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_TEST.TSM_1 tsM_11; object obj = (object)(tsM_11 = new PROTO_TEST.TSM_1());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsM_11;
+                        instance = new PROTO_TEST.TSM_1();
+                        ProtoReader.NoteObject(instance, reader);
                     }
                     string str = reader.ReadString();
                     // A null string is not assigned, so param2 keeps its prior value when reading
@@ -889,21 +854,19 @@ public sealed partial class ProtoObjects : TypeModel
                     }
                     break;
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
-                        PROTO_TEST.TSM_1 tsM_11; object obj = (object)(tsM_11 = new PROTO_TEST.TSM_1());
-                        ProtoReader.NoteObject(obj, reader);
-                        instance = tsM_11;
+                        instance = new PROTO_TEST.TSM_1();
+                        ProtoReader.NoteObject(instance, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
-            PROTO_TEST.TSM_1 tsM_11; object obj = (object)(tsM_11 = new PROTO_TEST.TSM_1());
-            ProtoReader.NoteObject(obj, reader);
-            instance = tsM_11;
+            instance = new PROTO_TEST.TSM_1();
+            ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
