@@ -100,27 +100,24 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(PROTO_SHOP.TSM_EXTRACTION_ITEMS))
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_EXTRACTION_ITEMS), obj.GetType());
 
-        var tmp59 = obj.Items;
-        if (tmp59 != null)
+        if (obj.Items != null)
         {
-            var Items = tmp59;
             // A repeated field is written as one header plus one length-prefixed item per element,
             // with no packing. An empty list writes nothing, as does a null list.
-            foreach (var item71 in Items)
+            foreach (var item in obj.Items)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(item71, dest);
-                Write((PROTO_SHOP.TBaseItem)item71, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
-        var tmp61 = obj.ExtractionGroup;
         // Scalars are written unconditionally, including zero. A zero value still costs two bytes
         // here: header 0x10 and value 0x00.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // Varint size grows with magnitude: 0–127 take one byte, 300 takes two (0xAC 0x02), and
         // the uint32 maximum takes five.
-        ProtoBuf.ProtoWriter.WriteUInt32(tmp61, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.ExtractionGroup, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_SHOP.TSM_EXTRACTION_ITEMS Read(PROTO_SHOP.TSM_EXTRACTION_ITEMS obj, ProtoBuf.ProtoReader source)
@@ -233,13 +230,12 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(PROTO_SHOP.TSM_SHOP_BUY_RESULT))
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_BUY_RESULT), obj.GetType());
 
-        var tmp39 = obj.ShopType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers for EShopType are fixed here as 1, 2 and 3, independent of the enum's
         // declared values. Reordering or renumbering the enum members must not change these
         // literals. Any value outside the three listed members throws instead of writing an
         // unmapped number.
-        switch (tmp39)
+        switch (obj.ShopType)
         {
             case PROTO_SHOP.EShopType.EST_NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -251,18 +247,16 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp39);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.ShopType);
                 break;
         }
-        var tmp41 = obj.Items;
-        if (tmp41 != null)
+        if (obj.Items != null)
         {
-            var Items = tmp41;
-            foreach (var item42 in Items)
+            foreach (var item in obj.Items)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(item42, dest);
-                Write((PROTO_SHOP.TBaseItem)item42, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
@@ -329,13 +323,11 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(PROTO_SHOP.TSM_SHOP_CHALLENGE_CRYPTIC_OPEN))
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_CHALLENGE_CRYPTIC_OPEN), obj.GetType());
 
-        var tmp100 = obj.Open;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Booleans go out as a varint 0 or 1, always present even when false.
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp100, dest);
-        var tmp101 = obj.Value;
+        ProtoBuf.ProtoWriter.WriteBoolean(obj.Open, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(tmp101, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.Value, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_SHOP.TSM_SHOP_CHALLENGE_CRYPTIC_OPEN Read(PROTO_SHOP.TSM_SHOP_CHALLENGE_CRYPTIC_OPEN obj, ProtoBuf.ProtoReader source)
@@ -373,27 +365,23 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC))
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC), obj.GetType());
 
-        var tmp111 = obj.Items;
-        if (tmp111 != null)
+        if (obj.Items != null)
         {
-            var Items = tmp111;
-            foreach (var item112 in Items)
+            foreach (var item in obj.Items)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(item112, dest);
-                Write((PROTO_SHOP.TCrypticItem)item112, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
-        var tmp113 = obj.ResetTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // The 64-bit value is a varint of up to ten bytes. A value below 128 still takes only one.
-        ProtoBuf.ProtoWriter.WriteUInt64(tmp113, dest);
-        var tmp114 = obj.ShopType;
+        ProtoBuf.ProtoWriter.WriteUInt64(obj.ResetTime, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // ECrypticType uses wire numbers 0, 1 and 2, unlike EShopType, which starts at 1. The two
         // mappings are not interchangeable.
-        switch (tmp114)
+        switch (obj.ShopType)
         {
             case PROTO_SHOP.ECrypticType.CT_NEW_WEAPON:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -407,7 +395,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
             default:
                 // An enum value outside the three mapped members aborts the write, so a partially
                 // written message can be left in the output.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp114);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.ShopType);
                 break;
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -479,13 +467,11 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC_ITEMCOUNT_CHG))
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC_ITEMCOUNT_CHG), obj.GetType());
 
-        var tmp125 = obj.ProtoID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Both counts are written even when zero, so a reader always sees both fields present.
-        ProtoBuf.ProtoWriter.WriteUInt32(tmp125, dest);
-        var tmp126 = obj.ItemCount;
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.ProtoID, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(tmp126, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.ItemCount, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static PROTO_SHOP.TSM_SHOP_CRYPTIC_ITEMCOUNT_CHG Read(PROTO_SHOP.TSM_SHOP_CRYPTIC_ITEMCOUNT_CHG obj, ProtoBuf.ProtoReader source)
@@ -523,20 +509,16 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET))
             ThrowUnexpectedSubtype(typeof(PROTO_SHOP.TSM_SHOP_CRYPTIC_RESET), obj.GetType());
 
-        var tmp129 = obj.Price;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(tmp129, dest);
-        var tmp130 = obj.UsedCount;
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.Price, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(tmp130, dest);
-        var tmp131 = obj.SurplusCount;
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.UsedCount, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(tmp131, dest);
-        var tmp132 = obj.ShopType;
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.SurplusCount, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // Uses the same 0/1/2 mapping as the cryptic shop message. Keep the two in step if the
         // enum changes.
-        switch (tmp132)
+        switch (obj.ShopType)
         {
             case PROTO_SHOP.ECrypticType.CT_NEW_WEAPON:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -548,7 +530,7 @@ public sealed partial class ProtoObjects : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp132);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.ShopType);
                 break;
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
