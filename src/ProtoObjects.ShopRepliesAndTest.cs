@@ -13,7 +13,7 @@ public sealed partial class ProtoObjects : TypeModel
     {
         // Holds the mapped value for field 4. It starts at the enum's default and is replaced only
         // after a recognised wire value.
-        PROTO_SHOP.ECrypticType token = default(PROTO_SHOP.ECrypticType);
+        PROTO_SHOP.ECrypticType shopType = default(PROTO_SHOP.ECrypticType);
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. Fields may arrive in any order, and a repeated scalar field overwrites
@@ -65,22 +65,22 @@ public sealed partial class ProtoObjects : TypeModel
                     switch (value)
                     {
                         case 0:
-                            token = PROTO_SHOP.ECrypticType.Surplus;
+                            shopType = PROTO_SHOP.ECrypticType.Surplus;
                             break;
 
                         case 1:
-                            token = PROTO_SHOP.ECrypticType.Bookcase;
+                            shopType = PROTO_SHOP.ECrypticType.Bookcase;
                             break;
 
                         case 2:
-                            token = PROTO_SHOP.ECrypticType.Kadala;
+                            shopType = PROTO_SHOP.ECrypticType.Kadala;
                             break;
 
                         default:
                             reader.ThrowEnumException(typeof(PROTO_SHOP.ECrypticType), value);
                             break;
                     }
-                    instance.ShopType = token;
+                    instance.ShopType = shopType;
                     break;
 
                 // Unknown field numbers are kept as extension data instead of being dropped.
@@ -243,15 +243,14 @@ public sealed partial class ProtoObjects : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<PROTO_SHOP.TGiftBagItem> local = items;
                         // The token limits the nested Read to this entry's length, so the item's
                         // own header loop stops at the entry's end.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null makes each entry a newly constructed TGiftBagItem rather
                         // than a reused one.
-                        PROTO_SHOP.TGiftBagItem instance1 = Read((PROTO_SHOP.TGiftBagItem)null, reader); 
+                        PROTO_SHOP.TGiftBagItem item = Read((PROTO_SHOP.TGiftBagItem)null, reader); 
                         ProtoReader.EndSubItem(token, reader); 
-                        local.Add(instance1);
+                        items.Add(item);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;
@@ -322,12 +321,11 @@ public sealed partial class ProtoObjects : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<PROTO_SHOP.TGoldBuyResult> local = result;
                         // Bounds the nested Read to this entry's length prefix.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        PROTO_SHOP.TGoldBuyResult instance1 = Read((PROTO_SHOP.TGoldBuyResult)null, reader); 
+                        PROTO_SHOP.TGoldBuyResult item = Read((PROTO_SHOP.TGoldBuyResult)null, reader); 
                         ProtoReader.EndSubItem(token, reader); 
-                        local.Add(instance1);
+                        result.Add(item);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;
@@ -517,12 +515,11 @@ public sealed partial class ProtoObjects : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<PROTO_SHOP.TNormalItem> local = items;
                         // Bounds the nested Read to this entry's length prefix.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        PROTO_SHOP.TNormalItem instance1 = Read((PROTO_SHOP.TNormalItem)null, reader); 
+                        PROTO_SHOP.TNormalItem item = Read((PROTO_SHOP.TNormalItem)null, reader); 
                         ProtoReader.EndSubItem(token, reader); 
-                        local.Add(instance1);
+                        items.Add(item);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;
